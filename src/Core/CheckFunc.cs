@@ -1,5 +1,15 @@
 namespace Garvibex.Core {
 	/// <summary>
+	/// Answers whether the check's action should run.
+	/// </summary>
+	public delegate bool CheckDelegate();
+
+	/// <summary>
+	/// Runs the check's action.
+	/// </summary>
+	public delegate void PerformDelegate();
+
+	/// <summary>
 	/// 1.什么时候应该开始检测
 	/// </summary>
 	public class CheckFunc {

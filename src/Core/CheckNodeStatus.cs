@@ -1,0 +1,10 @@
+namespace Garvibex.Core {
+	/// <summary>
+	/// Where a CheckNode stands in its lifecycle.
+	/// </summary>
+	public enum CheckNodeStatus {
+		Ready,
+		InProgress,
+		End
+	}
+}
